@@ -19,6 +19,6 @@ public class ask8Ball : MonoBehaviour
     }
 
     public void buttonClick(){
-        displayAnswers.text = magicBallAnswers[r.Next(0,8)];
+        displayAnswers.text = magicBallAnswers[r.Next(0,magicBallAnswers.Length)];
     }
 }
